@@ -1,0 +1,15 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace Peltetor.Messaging.PushStatic;
+
+[Serializable]
+public class CardThemeSizeLoadTaskMessage : BaseLoadTaskMessage
+{
+    [XmlElement]
+    public string ThemeId { get; set; }
+
+    [XmlElement]
+    public string ThemeSizeId { get; set; }
+}

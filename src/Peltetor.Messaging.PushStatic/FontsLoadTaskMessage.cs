@@ -1,0 +1,9 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Peltetor.Messaging.PushStatic;
+
+[Serializable]
+public class FontsLoadTaskMessage : BaseLoadTaskMessage
+{
+}

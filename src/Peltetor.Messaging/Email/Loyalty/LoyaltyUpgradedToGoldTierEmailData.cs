@@ -1,0 +1,10 @@
+namespace Peltetor.Messaging.Email.Loyalty
+{
+    public class LoyaltyUpgradedToGoldTierEmailData : BaseLoyaltyTierUpgradedEmailData
+    {
+        public LoyaltyUpgradedToGoldTierEmailData()
+        {
+            EmailType = EmailType.LoyaltyUpgradedToGoldTierEmail;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Peltetor.Messaging.Email.Loyalty
+{
+    public class LoyaltyUpgradedToPlatinumTierEmailData : BaseLoyaltyTierUpgradedEmailData
+    {
+        public LoyaltyUpgradedToPlatinumTierEmailData()
+        {
+            EmailType = EmailType.LoyaltyUpgradedToPlatinumTierEmail;
+        }
+    }
+}
