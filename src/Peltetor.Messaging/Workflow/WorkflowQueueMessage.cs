@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Address = Peltetor.Messaging.Email.OrderSubmitEmailData.Address;
 
 namespace Peltetor.Messaging.Workflow
 {
@@ -128,6 +129,11 @@ namespace Peltetor.Messaging.Workflow
         public DateTime? ArrivalDate { get; set; }
 
         public double? ShippingDays { get; set; }
+    }
+
+    [Serializable]
+    public class Photographer
+    {
     }
 
     [Serializable]

@@ -418,4 +418,17 @@ namespace Peltetor.Messaging
         Reject = 3
 
     }
+    public enum PostProcessMessageType
+    {
+        ProcessAsNonDP2Message,
+        ProcessResetDP2JobMessage,
+        ProcessPD2ImagesMessage,
+        CorrectionDoneMessage,
+        ApplyManualCorrectionMessage,
+        ResetZensmartJobsMessage
+    }
+    public enum OrderItemType
+    {
+        Product
+    }
 }

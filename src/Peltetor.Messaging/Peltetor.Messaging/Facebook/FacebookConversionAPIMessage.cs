@@ -1,4 +1,5 @@
 using System;
+using Peltetor.Messaging.Klaviyo;
 
 namespace Peltetor.Messaging.Facebook
 {

@@ -1,5 +1,4 @@
 using System;
-using Peltetor.Atlas.Common;
 using System.Xml.Serialization;
 
 namespace Peltetor.Messaging.Email

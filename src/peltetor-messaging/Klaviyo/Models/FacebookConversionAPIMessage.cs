@@ -1,4 +1,3 @@
-using Peltetor.Services.Messaging.Model;
 using System;
 
 namespace Peltetor.Messaging.Klaviyo

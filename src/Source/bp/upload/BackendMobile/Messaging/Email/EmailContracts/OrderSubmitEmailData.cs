@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
+using ShippingMethod = Peltetor.Messaging.Email.OrderShippedEmailData.ShippingMethodEx;
 
 namespace Peltetor.Messaging.Email
 {

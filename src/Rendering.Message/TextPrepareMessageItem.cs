@@ -1,0 +1,6 @@
+namespace Peltetor.Messaging.Rendering.Message
+{
+    public class TextPrepareMessageItem
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Peltetor.Messaging.Klaviyo
+{
+    public enum KlaviyoEventType
+    {
+        OrderStatusUpdated
+    }
+}
