@@ -10,6 +10,7 @@ namespace Peltetor.Messaging.BookMigrate;
 [XmlInclude(typeof(SizeInfoThemeMigrateTaskMessage))]
 [XmlInclude(typeof(RegularThemePublishTaskMessage))]
 [XmlInclude(typeof(RegularThemeStatusTaskMessage))]
+[XmlInclude(typeof(BookThemeSizeBuildMessage))]
 public abstract class BaseMigrateTaskMessage : QueueMessageBase
 {
     public override string Label => TaskId.ToString();

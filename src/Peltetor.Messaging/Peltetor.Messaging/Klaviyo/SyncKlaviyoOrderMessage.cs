@@ -31,6 +31,7 @@ namespace Peltetor.Messaging.Klaviyo
             Net = msg.Net;
             NetPercent = msg.NetPercent;
             NetProductSale = msg.NetProductSale;
+            Phone = msg.Phone;
             Items = (items == null || !items.Any()) ? msg.Items.Select(i => new SyncKlaviyoOrderMessageItem(i)).ToList() : items;
         }
 
