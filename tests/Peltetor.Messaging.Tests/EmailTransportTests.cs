@@ -27,13 +27,13 @@ public class EmailTransportTests
     }
 
     [Fact]
-    public void Loyalty_email_round_trips_with_the_labels_its_constructor_set()
+    public void Loyalty_email_round_trips_with_labels_for_the_discount_and_end_date_set()
     {
-        var gold = new LoyaltyUpgradedToGoldTierEmailData { TierName = "Gold" };
+        var gold = new LoyaltyUpgradedToGoldTierEmailData { TierName = "Gold", Discount = 0.15m, To = new DateTime(2027, 1, 31) };
 
         var back = Assert.IsType<LoyaltyUpgradedToGoldTierEmailData>(Xml.RoundTrip(new EmailMessage(gold)).Email);
 
         Assert.Equal(("Gold", EmailType.LoyaltyUpgradedToGoldTierEmail), (back.TierName, back.EmailType));
-        Assert.Equal((0m.ToString("0.00"), default(DateTime).ToString("MMMM dd, yyyy")), (back.DiscountLabel, back.ToLabel));
+        Assert.Equal((15m.ToString("0.00"), new DateTime(2027, 1, 31).ToString("MMMM dd, yyyy")), (back.DiscountLabel, back.ToLabel));
     }
 }
