@@ -11,7 +11,7 @@ namespace Peltetor.Messaging.Email
         public YearInReviewBookEmailData()
         {
             EmailType = EmailType.YearInReviewBook;
-            ProductType = 6;
+            ProductType = (int)Peltetor.Messaging.ProductType.Books;
         }
 
         [XmlElement("BookName")]
