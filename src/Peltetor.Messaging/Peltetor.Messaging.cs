@@ -695,12 +695,12 @@ namespace Peltetor.Messaging
         	System.Text.StringBuilder builder = new System.Text.StringBuilder();
         	builder.AppendLine("ProductFlowlMessage:");
         	builder.AppendLine(string.Format("Id='{0}'", Id));
-        	builder.AppendLine(string.Format("AccountId='{0}'", AccountId.ToString()));
+        	builder.AppendLine(string.Format("AccountId='{0}'", AccountId));
         	builder.AppendLine(string.Format("Entity='{0}'", Entity));
         	builder.AppendLine(string.Format("Action='{0}'", Action));
         	builder.AppendLine(string.Format("ExtraData='{0}'", ExtraData));
         	builder.AppendLine(string.Format("ServerName='{0}'", ServerName));
-        	builder.AppendLine(string.Format("Sucessed='{0}'", Sucessed.ToString()));
+        	builder.AppendLine(string.Format("Sucessed='{0}'", Sucessed));
 			
         	return builder.ToString();
         }
@@ -789,7 +789,7 @@ namespace Peltetor.Messaging
         	{
         		System.Text.StringBuilder builder = new System.Text.StringBuilder();
         		builder.AppendLine("QueueControlMessage:");
-        		builder.AppendLine(string.Format("Id='{0}'", Id.ToString()));
+        		builder.AppendLine(string.Format("Id='{0}'", Id));
         		builder.AppendLine(string.Format("Action='{0}'", Action));
         		builder.AppendLine(string.Format("ExtraData='{0}'", ExtraData));
         		
