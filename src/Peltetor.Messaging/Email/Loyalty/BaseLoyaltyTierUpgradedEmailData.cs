@@ -8,8 +8,8 @@ namespace Peltetor.Messaging.Email.Loyalty
     {
         public BaseLoyaltyTierUpgradedEmailData()
         {
-            DiscountLabel = $"{Discount * 100:0.00}";
-            ToLabel = To.ToString("MMMM dd, yyyy");
+            Discount = default;
+            To = default;
         }
 
         [XmlElement("TierName")]
