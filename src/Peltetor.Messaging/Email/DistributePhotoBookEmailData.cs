@@ -45,6 +45,7 @@ namespace Peltetor.Messaging.Email
             set
             {
                 bookCoverUrl = value;
+                Header.InlineAttachments.RemoveAll(a => a.ContentID == "bookCover.jpg");
                 Header.InlineAttachments.Add(new EmailAttachment("bookCover.jpg", null, value));
             }
         }

@@ -73,6 +73,7 @@ namespace Peltetor.Messaging.Email
                 {
 					Header.InlineAttachments.Add(new EmailAttachment("generatedGiftImg.jpg", null, value));
 				}
+				Header.InlineAttachments.Find(a => a.ContentID == "generatedGiftImg.jpg").WebUrl = value;
             } 
 		}
         private string generatedGiftImgUrl;

@@ -57,6 +57,7 @@ namespace Peltetor.Messaging.Email
                 {
                     Header.InlineAttachments.Add(new EmailAttachment("StartBookImg.jpg", null, value));
                 }
+                Header.InlineAttachments.Find(x => x.ContentID == "StartBookImg.jpg").WebUrl = value;
                 if (string.IsNullOrEmpty(value))
                 {
                     if (Header.InlineAttachments.Exists(x => x.ContentID == "StartBookImg.jpg"))
@@ -79,6 +80,7 @@ namespace Peltetor.Messaging.Email
                 {
                     Header.InlineAttachments.Add(new EmailAttachment("StartWallDecorImg.jpg", null, value));
                 }
+                Header.InlineAttachments.Find(x => x.ContentID == "StartWallDecorImg.jpg").WebUrl = value;
                 if (string.IsNullOrEmpty(value))
                 {
                     if (Header.InlineAttachments.Exists(x => x.ContentID == "StartWallDecorImg.jpg"))

@@ -31,6 +31,7 @@ public class RebrandingEmailData : EmailBase
             {
                 Header.InlineAttachments.Add(new EmailAttachment("album_cover.jpg", null, value));
             }
+            Header.InlineAttachments.Find(a => a.ContentID == "album_cover.jpg").WebUrl = value;
         }
     }
 }

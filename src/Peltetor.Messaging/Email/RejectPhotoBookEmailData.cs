@@ -33,6 +33,7 @@ namespace Peltetor.Messaging.Email
             {
                 bookCoverUrl = value;
 
+                Header.InlineAttachments.RemoveAll(a => a.ContentID == "bookCover.jpg");
                 Header.InlineAttachments.Add(
                     new EmailAttachment(
                         "bookCover.jpg",

@@ -35,6 +35,7 @@ namespace Peltetor.Messaging.Email
                 {
                     Header.InlineAttachments.Add(new EmailAttachment("album_cover.jpg", null, value));
                 }
+                Header.InlineAttachments.Find(a => a.ContentID == "album_cover.jpg").WebUrl = value;
             }
         }
 

@@ -35,6 +35,7 @@ namespace Peltetor.Messaging.Email
                 {
                     Header.InlineAttachments.Add(new EmailAttachment("BookImg.jpg", null, value));
                 }
+                Header.InlineAttachments.Find(x => x.ContentID == "BookImg.jpg").WebUrl = value;
 
                 if (string.IsNullOrEmpty(value) && Header.InlineAttachments.Exists(x => x.ContentID == "BookImg.jpg"))
                 {
