@@ -317,7 +317,7 @@ namespace Peltetor.Messaging
         [System.ComponentModel.Description("Home Decor")]
         HomeDecorProject = 55,
 
-        [System.ComponentModel.Description("Home Decor")]
+        [System.ComponentModel.Description("Fabric Album")]
         HudsonFabricAlbum = 56,
 
         [System.ComponentModel.Description("Perfect Bound Book")]

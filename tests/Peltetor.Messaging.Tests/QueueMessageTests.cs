@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Xml;
 using Peltetor.Messaging.Bluecore;
 using Peltetor.Messaging.Klaviyo;
@@ -46,6 +47,13 @@ public class QueueMessageTests
 
         Assert.Same(items, new SyncKlaviyoOrderMessage(order, items).Items);
         Assert.Equal("S1", new SyncKlaviyoOrderMessage(order, new()).Items.Single().SKU);
+    }
+
+    [Fact]
+    public void Each_product_type_has_its_own_description()
+    {
+        var descriptions = typeof(ProductType).GetFields().Select(f => f.GetCustomAttribute<System.ComponentModel.DescriptionAttribute>()?.Description).OfType<string>();
+        Assert.Empty(descriptions.GroupBy(d => d).Where(g => g.Count() > 1).Select(g => g.Key));
     }
 
     [Fact]
